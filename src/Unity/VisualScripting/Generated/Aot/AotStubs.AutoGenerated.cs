@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// then fails at runtime.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The method name carries the component type, but the operands are typed as
