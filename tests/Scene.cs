@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -25,5 +27,16 @@ static class Scene
         if (mouseButton.HasValue) Input.mouseButtonsDown.Add(mouseButton.Value);
         if (key.HasValue) Input.keysDown.Add(key.Value);
         gameObject.SendMessage("Update");
+    }
+
+    /// <summary>What the action wrote to the console, where Debug logs.</summary>
+    public static string Logged(Action action)
+    {
+        var original = Console.Out;
+        var output = new StringWriter();
+        Console.SetOut(output);
+        try { action(); }
+        finally { Console.SetOut(original); }
+        return output.ToString();
     }
 }
