@@ -44,7 +44,7 @@ namespace UnityEngine
         /// <summary>Calls the named method, public or not, on each MonoBehaviour of this object.</summary>
         public void SendMessage(string methodName, object value = null)
         {
-            foreach (var behaviour in components.OfType<MonoBehaviour>().ToList())
+            foreach (var behaviour in components.OfType<MonoBehaviour>())
             {
                 var method = behaviour.GetType().GetMethod(methodName,
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
@@ -152,13 +152,11 @@ namespace UnityEngine
         public int length => keys.Count;
         public Keyframe this[int index] => keys[index];
 
-        /// <summary>Inserts the key in time order and returns its index.</summary>
-        public int AddKey(Keyframe key)
+        /// <summary>Inserts the key in time order.</summary>
+        public void AddKey(Keyframe key)
         {
             int index = keys.FindIndex(k => k.time > key.time);
-            if (index < 0) index = keys.Count;
-            keys.Insert(index, key);
-            return index;
+            keys.Insert(index < 0 ? keys.Count : index, key);
         }
     }
 
@@ -265,9 +263,7 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Field)]
     public class HeaderAttribute : Attribute
     {
-        public readonly string header;
-
-        public HeaderAttribute(string header) => this.header = header;
+        public HeaderAttribute(string header) { }
     }
 
     [AttributeUsage(AttributeTargets.Field)]
