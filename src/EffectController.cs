@@ -113,18 +113,18 @@ public class EffectController : MonoBehaviour
 
     public void PlayParticle_breath()
     {
-        particleSystem_breath?.Play();
+        if (particleSystem_breath != null) particleSystem_breath.Play();
     }
     public void PlayParticle_breath_loop()
     {
-        particleSystem_breath_loop?.Play();
+        if (particleSystem_breath_loop != null) particleSystem_breath_loop.Play();
     }
     public void StopParticle_breath()
     {
-        particleSystem_breath?.Stop();
+        if (particleSystem_breath != null) particleSystem_breath.Stop();
     }
     public void StopParticle_breath_loop()
     {
-        particleSystem_breath_loop?.Stop();
+        if (particleSystem_breath_loop != null) particleSystem_breath_loop.Stop();
     }
 }
