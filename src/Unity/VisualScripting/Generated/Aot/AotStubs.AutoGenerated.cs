@@ -25,8 +25,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
             // Calling the operator directly keeps UnityEngine.Object's inequality operator in the
-            // build. The local is assigned only to give the expression a use.
-            var val22 = x != y;
+            // build. The discard only gives the expression a use.
+            _ = x != y;
             // The three type arguments (Object, Object, Boolean) match the operator's signature.
             // The delegate argument is null because the invoker is never used to do real work.
             // Only its closed generic type has to be instantiated for the ahead-of-time compiler.
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The explicit cast to Boolean goes through UnityEngine.Object's implicit bool
             // operator, the one graphs use to test whether an object exists. Writing it as a cast
             // makes the compiler emit that operator call.
-            var val23 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             // The invoker shape here is Object to Boolean, unlike the two-operand shape used by
             // the comparison stubs.
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default;
             // Equality and inequality are separate operator methods. Keeping one in the build does
             // not keep the other, so each gets its own stub.
-            var val24 = x == y;
+            _ = x == y;
             // This instantiation is identical to the one in the inequality stubs. Repeating it per
             // type keeps every stub self-contained, so removing one component's stubs leaves the
             // others working.
@@ -82,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val25 = x != y;
+            _ = x != y;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker4.Invoke(null, x, y);
             invoker4.Invoke(null);
@@ -92,7 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val26 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker5.Invoke(null, x);
             invoker5.Invoke(null);
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val27 = x == y;
+            _ = x == y;
             var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker6.Invoke(null, x, y);
             invoker6.Invoke(null);
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val28 = x != y;
+            _ = x != y;
             var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker7.Invoke(null, x, y);
             invoker7.Invoke(null);
@@ -124,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val29 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker8.Invoke(null, x);
             invoker8.Invoke(null);
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val30 = x == y;
+            _ = x == y;
             var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker9.Invoke(null, x, y);
             invoker9.Invoke(null);
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val31 = x != y;
+            _ = x != y;
             var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker10.Invoke(null, x, y);
             invoker10.Invoke(null);
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val32 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker11.Invoke(null, x);
             invoker11.Invoke(null);
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val33 = x == y;
+            _ = x == y;
             var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker12.Invoke(null, x, y);
             invoker12.Invoke(null);
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val34 = x != y;
+            _ = x != y;
             var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker13.Invoke(null, x, y);
             invoker13.Invoke(null);
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WheelCollider_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val35 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker14.Invoke(null, x);
             invoker14.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val36 = x == y;
+            _ = x == y;
             var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker15.Invoke(null, x, y);
             invoker15.Invoke(null);
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val37 = x != y;
+            _ = x != y;
             var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker16.Invoke(null, x, y);
             invoker16.Invoke(null);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoClip_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val38 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker17.Invoke(null, x);
             invoker17.Invoke(null);
@@ -236,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val39 = x == y;
+            _ = x == y;
             var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker18.Invoke(null, x, y);
             invoker18.Invoke(null);
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val40 = x != y;
+            _ = x != y;
             var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker19.Invoke(null, x, y);
             invoker19.Invoke(null);
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val41 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker20.Invoke(null, x);
             invoker20.Invoke(null);
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val42 = x == y;
+            _ = x == y;
             var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker21.Invoke(null, x, y);
             invoker21.Invoke(null);
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val43 = x != y;
+            _ = x != y;
             var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker22.Invoke(null, x, y);
             invoker22.Invoke(null);
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WindZone_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val44 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker23.Invoke(null, x);
             invoker23.Invoke(null);
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val45 = x == y;
+            _ = x == y;
             var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker24.Invoke(null, x, y);
             invoker24.Invoke(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val46 = x != y;
+            _ = x != y;
             var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker25.Invoke(null, x, y);
             invoker25.Invoke(null);
@@ -326,7 +326,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ChangeSceneOnAnimationEnd_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val47 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker26.Invoke(null, x);
             invoker26.Invoke(null);
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val48 = x == y;
+            _ = x == y;
             var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker27.Invoke(null, x, y);
             invoker27.Invoke(null);
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val49 = x != y;
+            _ = x != y;
             var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker28.Invoke(null, x, y);
             invoker28.Invoke(null);
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TableFlipL_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val50 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker29.Invoke(null, x);
             invoker29.Invoke(null);
@@ -369,7 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val51 = x == y;
+            _ = x == y;
             var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker30.Invoke(null, x, y);
             invoker30.Invoke(null);
@@ -380,7 +380,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val52 = x != y;
+            _ = x != y;
             var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker31.Invoke(null, x, y);
             invoker31.Invoke(null);
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TableFlipR_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val53 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker32.Invoke(null, x);
             invoker32.Invoke(null);
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val54 = x == y;
+            _ = x == y;
             var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker33.Invoke(null, x, y);
             invoker33.Invoke(null);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val55 = x != y;
+            _ = x != y;
             var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker34.Invoke(null, x, y);
             invoker34.Invoke(null);
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Readme_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val56 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker35.Invoke(null, x);
             invoker35.Invoke(null);
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val57 = x == y;
+            _ = x == y;
             var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker36.Invoke(null, x, y);
             invoker36.Invoke(null);
@@ -444,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val58 = x != y;
+            _ = x != y;
             var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker37.Invoke(null, x, y);
             invoker37.Invoke(null);
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void WaterReflection_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val59 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker38.Invoke(null, x);
             invoker38.Invoke(null);
@@ -465,7 +465,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val60 = x == y;
+            _ = x == y;
             var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker39.Invoke(null, x, y);
             invoker39.Invoke(null);
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val61 = x != y;
+            _ = x != y;
             var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker40.Invoke(null, x, y);
             invoker40.Invoke(null);
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CameraPos_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val62 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker41.Invoke(null, x);
             invoker41.Invoke(null);
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val63 = x == y;
+            _ = x == y;
             var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker42.Invoke(null, x, y);
             invoker42.Invoke(null);
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val64 = x != y;
+            _ = x != y;
             var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker43.Invoke(null, x, y);
             invoker43.Invoke(null);
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ClickToAnimate_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val65 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker44.Invoke(null, x);
             invoker44.Invoke(null);
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val66 = x == y;
+            _ = x == y;
             var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker45.Invoke(null, x, y);
             invoker45.Invoke(null);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val67 = x != y;
+            _ = x != y;
             var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker46.Invoke(null, x, y);
             invoker46.Invoke(null);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EffectController_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val68 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker47.Invoke(null, x);
             invoker47.Invoke(null);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val69 = x == y;
+            _ = x == y;
             var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker48.Invoke(null, x, y);
             invoker48.Invoke(null);
@@ -572,7 +572,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val70 = x != y;
+            _ = x != y;
             var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker49.Invoke(null, x, y);
             invoker49.Invoke(null);
@@ -582,7 +582,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ExitOnEscape_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val71 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker50.Invoke(null, x);
             invoker50.Invoke(null);
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val72 = x == y;
+            _ = x == y;
             var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker51.Invoke(null, x, y);
             invoker51.Invoke(null);
@@ -604,7 +604,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val73 = x != y;
+            _ = x != y;
             var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker52.Invoke(null, x, y);
             invoker52.Invoke(null);
@@ -614,7 +614,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void FadeMaterial_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val74 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker53.Invoke(null, x);
             invoker53.Invoke(null);
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val75 = x == y;
+            _ = x == y;
             var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker54.Invoke(null, x, y);
             invoker54.Invoke(null);
@@ -636,7 +636,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val76 = x != y;
+            _ = x != y;
             var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker55.Invoke(null, x, y);
             invoker55.Invoke(null);
@@ -646,7 +646,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Particle_start_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val77 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker56.Invoke(null, x);
             invoker56.Invoke(null);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val78 = x == y;
+            _ = x == y;
             var invoker57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker57.Invoke(null, x, y);
             invoker57.Invoke(null);
@@ -668,7 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default;
             UnityEngine.Object y = default;
-            var val79 = x != y;
+            _ = x != y;
             var invoker58 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker58.Invoke(null, x, y);
             invoker58.Invoke(null);
@@ -681,7 +681,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerMovement_op_Implicit()
         {
             UnityEngine.Object x = default;
-            var val80 = (System.Boolean)x;
+            _ = (System.Boolean)x;
             var invoker59 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker59.Invoke(null, x);
             invoker59.Invoke(null);

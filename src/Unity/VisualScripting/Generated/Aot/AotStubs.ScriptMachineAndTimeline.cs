@@ -46,10 +46,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            // The comparison calls UnityEngine.Object's == operator. The result goes into a local
-            // that is never read, only so the expression is compiled. With both operands null it
+            // The comparison calls UnityEngine.Object's == operator. The discard drops the result,
+            // which is there only so the expression is compiled. With both operands null it
             // evaluates to true.
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             // Two operand types plus the bool result give the three-parameter instantiation. Every
             // equality and inequality stub in this class uses this same instantiation, since both
             // operators share one signature.
@@ -72,7 +72,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
             // This calls UnityEngine.Object's != operator. With both operands null it evaluates to
             // false, but the value is never used.
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             // The instantiation is identical to the equality stub's. Only the operator referenced
             // on the line above differs.
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
@@ -108,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -151,7 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -241,7 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -503,7 +503,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -514,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -542,7 +542,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -591,7 +591,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -630,7 +630,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -668,7 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -695,7 +695,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -706,7 +706,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -734,7 +734,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -745,7 +745,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -773,7 +773,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a == aOT_b;
+            _ = aOT_a == aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);
@@ -784,7 +784,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aOT_a = default(UnityEngine.Object);
             UnityEngine.Object aOT_b = default(UnityEngine.Object);
-            var aOT_c = aOT_a != aOT_b;
+            _ = aOT_a != aOT_b;
             var aOT_invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             aOT_invoker.Invoke((object)null, aOT_a, aOT_b);
             aOT_invoker.Invoke((object)null);

@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
       // The explicit cast compiles to a call of UnityEngine.Object's implicit bool operator, the
       // truth test graphs use on objects. The result is not read; the expression exists only so
       // the call appears in the build.
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       // Naming StaticFunctionInvoker<Object, bool> makes the ahead-of-time build emit code for
       // this closed generic type. Bool is a value type, so code shared across reference-type
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
       // == here binds to UnityEngine.Object's own equality operator only because both operands are
       // statically typed as Object. Retyping either one as object would compile to plain reference
       // equality and drop the operator reference this stub exists to keep.
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       // Equality and inequality share the two-operand invoker type. Each stub still names it, so
       // any one stub kept on its own still references the instantiation.
@@ -69,7 +69,7 @@ namespace Unity.VisualScripting.Generated.Aot
       Object objB = default(Object);
       // != is a separate operator method, so it needs its own reference here. Keeping the equality
       // stub does not keep this one.
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void SojaExiles_PlayerMovement_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -108,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void SojaExiles_SceneSwitchGen_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void SojaExiles_opencloseWindow_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void SojaExiles_opencloseWindow1_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -234,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Bitgem_VFX_StylisedWater_WaterVolumeBase_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Bitgem_VFX_StylisedWater_WaterVolumeBox_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -304,7 +304,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Bitgem_VFX_StylisedWater_WaterVolumeHelper_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -316,7 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -339,7 +339,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Bitgem_VFX_StylisedWater_WaterVolumeTransforms_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -363,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Bitgem_VFX_StylisedWater_WateverVolumeFloater_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void TimelinePreferences_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void TimelineProjectSettings_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -513,7 +513,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -524,7 +524,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -536,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -548,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -559,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -571,7 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -606,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -618,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_Button_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -645,7 +645,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -668,7 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_Dropdown_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -680,7 +680,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -692,7 +692,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -703,7 +703,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_Graphic_op_Implicit()
     {
       Object value = default(Object);
-      var myVar0 = (bool)value;
+      _ = (bool)value;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), value);
@@ -715,7 +715,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA == objB;
+      _ = objA == objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
@@ -727,7 +727,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       Object objA = default(Object);
       Object objB = default(Object);
-      var myVar0 = objA != objB;
+      _ = objA != objB;
       
       var myInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(default(MethodInfo));
       myInvoker0.Invoke(default(object), objA, objB);
