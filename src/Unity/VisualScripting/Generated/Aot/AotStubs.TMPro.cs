@@ -30,13 +30,13 @@ namespace Unity.VisualScripting.Generated.Aot
       // the ahead-of-time compiler emit code for that exact instantiation. Without a static
       // reference like this, a visual script that needs it at runtime has no compiled body, since
       // no code can be generated at runtime on those platforms.
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
       // The typed overload taking one UnityEngine.Object is referenced so its instantiation is
-      // compiled too. The cast makes the argument match the generic parameter exactly.
-      stub0.Invoke(null, (UnityEngine.Object)a);
+      // compiled too.
+      invoker.Invoke(null, a);
       // The shorter Invoke overload is a separate member of the same generic type, so it needs its
       // own reference to be kept as well.
-      stub0.Invoke(null);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -54,11 +54,11 @@ namespace Unity.VisualScripting.Generated.Aot
       // This is the two-argument form of the invoker, for binary operators: two UnityEngine.Object
       // parameters and a Boolean result. Its instantiation is distinct from the one-argument form,
       // so each needs its own reference.
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
       // As in the unary stub, the shorter overload is referenced so it is kept alongside the typed
       // one.
-      stub0.Invoke(null);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -74,9 +74,9 @@ namespace Unity.VisualScripting.Generated.Aot
       // distinct static member and can be stripped on its own, so it gets its own stub rather than
       // relying on the equality one.
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     /// <summary>
@@ -89,9 +89,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -100,9 +100,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -111,9 +111,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -121,9 +121,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -132,9 +132,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -143,9 +143,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -153,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -164,9 +164,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -175,9 +175,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -185,9 +185,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -196,9 +196,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -207,9 +207,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -217,9 +217,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -228,9 +228,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -239,9 +239,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -249,9 +249,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -260,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -271,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -292,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -324,9 +324,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -335,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -345,9 +345,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -356,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -377,9 +377,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -388,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -399,9 +399,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -409,9 +409,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -463,9 +463,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -473,9 +473,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -516,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -537,9 +537,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -559,9 +559,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -569,9 +569,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -580,9 +580,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -591,9 +591,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -601,9 +601,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -612,9 +612,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -623,9 +623,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -633,9 +633,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -644,9 +644,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a == b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -655,9 +655,9 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object a = default;
       UnityEngine.Object b = default;
       _ = a != b;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a, b);
+      invoker.Invoke(null);
     }
 
     [Preserve]
@@ -665,9 +665,9 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object a = default;
       _ = (bool)a;
-      var stub0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-      stub0.Invoke(null, (UnityEngine.Object)a);
-      stub0.Invoke(null);
+      var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+      invoker.Invoke(null, a);
+      invoker.Invoke(null);
     }
   }
 }
